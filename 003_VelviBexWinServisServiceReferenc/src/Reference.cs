@@ -66,8 +66,6 @@ namespace VelviBex.WinServis.ServiceReference1 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3110.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://localhost/VelviBexWebService")]
     public enum WorkorderStatusFilter {
         
@@ -84,8 +82,6 @@ namespace VelviBex.WinServis.ServiceReference1 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3110.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://localhost/VelviBexWebService")]
     public enum WorkordersPalletStatusFilter {
         
@@ -99,8 +95,6 @@ namespace VelviBex.WinServis.ServiceReference1 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3110.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://localhost/VelviBexWebService")]
     public enum WorkordersRejectStatusFilter {
         
@@ -114,8 +108,6 @@ namespace VelviBex.WinServis.ServiceReference1 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3110.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://localhost/VelviBexWebService")]
     public enum WarehouseStatusFilter {
         
@@ -129,8 +121,6 @@ namespace VelviBex.WinServis.ServiceReference1 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3110.0")]
     [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="https://localhost/VelviBexWebService")]
     public enum QualityControlStatusFilter {
         
