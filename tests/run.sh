@@ -4,6 +4,25 @@ set -u
 cd "$(dirname "$0")/.."
 dotnet build VelviBex.sln -c Release -v q -nologo || exit 1
 
+work=$(mktemp -d)
+pids=()
+trap 'kill "${pids[@]}" 2>/dev/null; rm -rf "$work"' EXIT
+
+# SQL Server stand-in with a new SQLite file.
+python3 stubs/sqlserver/tdsserver.py 14330 --db "$work/netsis.db" & pids+=($!)
+# The central bank: a bulletin on 2026-12-11 and today, the HTML page of a day without one on 2026-12-12.
+mkdir -p "$work/web/kur/tarih"
+cp stubs/merkezbankasi/kur/tarih/20261211 "$work/web/kur/tarih/20261211"
+cp stubs/merkezbankasi/kur/tarih/20261211 "$work/web/kur/tarih/$(date +%Y%m%d)"
+cp tests/data/bultenyok.html "$work/web/kur/tarih/20261212"
+python3 -m http.server 18080 --bind 127.0.0.1 --directory "$work/web" >/dev/null 2>&1 & pids+=($!)
+# Form1 needs a display.
+if [ -z "${DISPLAY:-}" ]; then
+  Xvfb :91 -screen 0 1024x768x24 >/dev/null 2>&1 & pids+=($!)
+  export DISPLAY=:91
+fi
+sleep 2
+
 export MONO_IOMAP=all
 mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
   tests/bin/Release/net48/VelviBex.Tests.dll -noshadow
