@@ -16,12 +16,16 @@ cp stubs/merkezbankasi/kur/tarih/20261211 "$work/web/kur/tarih/20261211"
 cp stubs/merkezbankasi/kur/tarih/20261211 "$work/web/kur/tarih/$(date +%Y%m%d)"
 cp tests/data/bultenyok.html "$work/web/kur/tarih/20261212"
 python3 -m http.server 18080 --bind 127.0.0.1 --directory "$work/web" >/dev/null 2>&1 & pids+=($!)
+# The shop-floor web service stand-in.
+mono stubs/VelviBexService/bin/Release/net48/VelviBexService.exe http://127.0.0.1:18081/VelviBexService & pids+=($!)
 # Form1 needs a display.
 if [ -z "${DISPLAY:-}" ]; then
   Xvfb :91 -screen 0 1024x768x24 >/dev/null 2>&1 & pids+=($!)
   export DISPLAY=:91
 fi
-sleep 2
+for port in 14330 18080 18081; do
+  for _ in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.2; done
+done
 
 export MONO_IOMAP=all
 mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
