@@ -55,7 +55,7 @@ namespace VelviBex.Tests {
 
       List<tblKurlar> grid = (List<tblKurlar>)form.dgvKurlar.DataSource;
       Assert.Equal(new[] { "USD:1", "EUR:2" }, grid.Select(k => k.sembol + ":" + k.netsissira));
-      Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM NETSIS..DOVIZ")[0][0]));
+      Assert.Equal(2, DovizSayisi());
       Assert.Equal(new object[] { 42.5210, 42.6062, 42.4912, 42.6701 }, Doviz(1, BultenGunu));
       Assert.Equal(new object[] { 49.7345, 49.8342, 49.6997, 49.9089 }, Doviz(2, BultenGunu));
       Assert.Contains("2 döviz", form.tsslDurum.Text);
@@ -74,7 +74,7 @@ namespace VelviBex.Tests {
       form.KurlariAktar(tarih);
 
       Assert.Same(kurlar, form.dgvKurlar.DataSource);
-      Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM NETSIS..DOVIZ")[0][0]));
+      Assert.Equal(2, DovizSayisi());
       Assert.StartsWith("Hata: " + tarih.ToString("dd.MM.yyyy") + " kurları alınamadı: ", form.tsslDurum.Text);
       Assert.Contains(neden, form.tsslDurum.Text);
       Assert.Contains(tarih.ToString("dd.MM.yyyy") + " kurları alınamadı: ", Text(log));
@@ -88,7 +88,7 @@ namespace VelviBex.Tests {
       form.KurlariAktar(BultenGunu);
 
       Assert.Equal(new object[] { 1.0, 1.0, 1.0, 1.0 }, Doviz(1, BultenGunu));
-      Assert.Equal(1, Convert.ToInt32(Sql("SELECT COUNT(*) FROM NETSIS..DOVIZ")[0][0]));
+      Assert.Equal(1, DovizSayisi());
       Assert.Null(form.dgvKurlar.DataSource);
       Assert.StartsWith("Hata: 11.12.2026 kurları Netsis'e yazılamadı: ", form.tsslDurum.Text);
       Assert.Contains("EUR yazilamaz", Text(netsisLog));
@@ -101,7 +101,7 @@ namespace VelviBex.Tests {
         Thread.Sleep(5000);
       Program.ini.IniWriteValue("server", "now_hour", DateTime.Now.AddMinutes(1).ToString("HH:mm"));
       form.timer1_Tick(null, EventArgs.Empty);
-      Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM NETSIS..DOVIZ")[0][0]));
+      Assert.Equal(0, DovizSayisi());
 
       Program.ini.IniWriteValue("server", "now_hour", DateTime.Now.ToString("HH:mm"));
       form.timer1_Tick(null, EventArgs.Empty);
@@ -109,7 +109,11 @@ namespace VelviBex.Tests {
 
       Sql("DELETE FROM NETSIS..DOVIZ");
       form.timer1_Tick(null, EventArgs.Empty);
-      Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM NETSIS..DOVIZ")[0][0]));
+      Assert.Equal(0, DovizSayisi());
+    }
+
+    private static int DovizSayisi() {
+      return Convert.ToInt32(Sql("SELECT COUNT(*) FROM NETSIS..DOVIZ")[0][0]);
     }
 
     private static object[] Doviz(int sira, DateTime tarih) {

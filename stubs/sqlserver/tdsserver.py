@@ -286,13 +286,16 @@ class Session(socketserver.BaseRequestHandler):
         """Runs each statement of a batch, giving its rows, row counts or the error."""
         out = b""
         inner = 0xFF if proc else 0xFD
+        statements = split_statements(NETSIS.sub("", sql))
         try:
-            for statement in split_statements(NETSIS.sub("", sql)):
+            for number, statement in enumerate(statements, 1):
+                # DONE_MORE on every DONE but a batch's last; a procedure ends with DONEPROC.
+                more = 0x01 if proc or number < len(statements) else 0x00
                 cursor = self.db.execute(statement, params)
                 if cursor.description is None:
                     verb = statement.split(None, 1)[0].upper()
                     curcmd = {"INSERT": 0xC3, "DELETE": 0xC4, "UPDATE": 0xC5}.get(verb, 0)
-                    out += done(inner, 0x11 if curcmd else 0x01, curcmd, max(cursor.rowcount, 0))
+                    out += done(inner, (0x10 if curcmd else 0x00) | more, curcmd, max(cursor.rowcount, 0))
                     continue
                 rows = cursor.fetchall()
                 types = [column_type([row[i] for row in rows]) for i in range(len(cursor.description))]
@@ -302,16 +305,12 @@ class Session(socketserver.BaseRequestHandler):
                 for row in rows:
                     out += b"\xD1" + b"".join(null_value(info) if v is None else encode(v)
                                               for v, (info, encode) in zip(row, types))
-                out += done(inner, 0x11, 0xC1, len(rows))
+                out += done(inner, 0x10 | more, 0xC1, len(rows))
         except (sqlite3.Error, ValueError, OverflowError) as e:
             out += error_token(str(e))
             return out + (b"\x79" + struct.pack("<i", -6) + done(0xFE, 0x02) if proc else done(0xFD, 0x02))
         if proc:
             return out + b"\x79" + struct.pack("<i", 0) + done(0xFE, 0)
-        # The last DONE of a batch ends it: clear its DONE_MORE bit.
-        if out:
-            status_at = len(out) - 12
-            out = out[:status_at] + struct.pack("<H", struct.unpack("<H", out[status_at:status_at + 2])[0] & ~0x01) + out[status_at + 2:]
         return out or done(0xFD, 0)
 
 
