@@ -119,7 +119,7 @@ namespace VelviBex {
 
       // The current process is itself in the list, so more than one match means another copy is
       // running.
-      if (Process.GetProcesses().Count(p => p.ProcessName == thisprocessname) > 1) {
+      if (Process.GetProcessesByName(thisprocessname).Length > 1) {
         MessageBox.Show("Uygulama çalışıyor...");
         return;
       }
