@@ -58,10 +58,10 @@ namespace VelviBex {
     /// Read Data Value From the Ini File
     /// </summary>
     public string IniReadValue(string Section, string Key) {
-      // The read is limited to 255 characters including the terminator. With Unicode each source
-      // character takes four hex digits.
-      StringBuilder temp = new StringBuilder(255);
-      GetPrivateProfileString(Section, Key, "", temp, 255, this.path);
+      // The read is limited to 32767 characters including the terminator. With Unicode each source
+      // character takes four hex digits, so a value keeps up to 8191 characters.
+      StringBuilder temp = new StringBuilder(32767);
+      GetPrivateProfileString(Section, Key, "", temp, 32767, this.path);
       // Decoding must use the same encoding as the write path. An empty or missing key gives an
       // empty string, and text that is not valid hex yields the fixed fallback text instead of
       // throwing.
