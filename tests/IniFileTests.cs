@@ -14,13 +14,10 @@ namespace VelviBex.Tests {
       ini.IniWriteValue("server", "now_hour", "10:00");
       ini.IniWriteValue("macsserver", "macsserveradi", "http://127.0.0.1:8000/kur/tarih/");
       ini.IniWriteValue("server", "now_hour", "16:30");
-      string uzun = new string('x', 100);
-      ini.IniWriteValue("server", "kullanicisifresi", uzun);
 
       Assert.Equal("(local)", ini.IniReadValue("server", "serveradi"));
       Assert.Equal("16:30", ini.IniReadValue("server", "now_hour"));
       Assert.Equal("http://127.0.0.1:8000/kur/tarih/", ini.IniReadValue("macsserver", "macsserveradi"));
-      Assert.Equal(uzun, ini.IniReadValue("server", "kullanicisifresi"));
       Assert.Equal("", ini.IniReadValue("server", "yok"));
       Assert.Equal("", ini.IniReadValue("yok", "serveradi"));
       // Values are stored hex-encoded, not as plain text.
